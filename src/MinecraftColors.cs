@@ -43,8 +43,8 @@ namespace ColorPickerPro
                 double db = mc.Color.B - c.B;
 
                 // Squared Euclidean distance in RGB; the square root is skipped because it keeps
-                // the ordering. Example: pure red (255,0,0) is 28900 from Dark Red (170,0,0) and
-                // 14450 from Red (255,85,85), so Red wins.
+                // the ordering. Example: pure red (255,0,0) is 7225 from Dark Red (170,0,0) and
+                // 14450 from Red (255,85,85), so Dark Red wins.
                 double d = dr * dr + dg * dg + db * db;
                 // Strict less-than keeps the earlier entry on a tie.
                 if (d < min)
